@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Operation;
 using System.Data.SqlClient;
 using System.Data.OracleClient;
 

@@ -1,10 +1,5 @@
 namespace IMS.MM
 {
-    using IMS.BAS;
-    using IMS.BaseForm;
-    using IMS.BLL;
-    using IMS.DBUtility;
-    using IMS.Model;
     using System;
     using System.Data;
     using System.Data.OracleClient;
