@@ -6,7 +6,6 @@ using Xunit;
 
 namespace IMS.Tests
 {
-    [Collection("UI")]
     public class S301ConnDBTests
     {
         [Fact]

@@ -23,7 +23,7 @@ namespace IMS.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form f in Application.OpenForms.Cast())
                 {
                     if (seen.Contains(f) || !f.Modal) continue;
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -47,9 +47,11 @@ namespace IMS.Tests
             return messages;
         }
 
-        static IEnumerable<Form> Cast(this FormCollection forms)
+        public static List<Form> Cast(this FormCollection forms)
         {
-            foreach (Form f in forms) yield return f;
+            List<Form> list = new List<Form>();
+            foreach (Form f in forms) list.Add(f);
+            return list;
         }
 
         /// <summary>Creates a screen, shows it and lets its Load run, with message boxes answered.</summary>
@@ -59,6 +61,13 @@ namespace IMS.Tests
             List<string> m = Run(() => { frm = new T(); frm.Show(); Application.DoEvents(); });
             if (messages != null) messages.AddRange(m);
             return frm;
+        }
+
+        public static List<TreeNode> Cast(this TreeNodeCollection nodes)
+        {
+            List<TreeNode> list = new List<TreeNode>();
+            foreach (TreeNode n in nodes) list.Add(n);
+            return list;
         }
 
         public static T Find<T>(this Control parent, string name) where T : Control
