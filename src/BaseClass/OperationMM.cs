@@ -1130,7 +1130,7 @@ namespace IMS.BaseClass
             {
                 conn.Open();
                 myCommand = new OracleCommand(strSql, conn);
-                myCommand.Parameters.AddWithValue("PAR_CODE", strCID);
+                myCommand.Parameters.Add("PAR_CODE", strCID);
                 hdr = myCommand.ExecuteReader(CommandBehavior.CloseConnection);                  
                 
  

@@ -93,12 +93,12 @@ namespace IMS.MM
                 "','15','15','TRPQ','TRPQ','*','-','-','-','-','-','')";
 
             OracleCommand cmdECSI = new OracleCommand(strSql, conECSI);
-            cmdECSI.Parameters.AddWithValue("parCode", txtGoID.Text);
-            cmdECSI.Parameters.AddWithValue("parDesc", txtPartDesc.Text);
-            cmdECSI.Parameters.AddWithValue("parClass", cmbSubClassName.SelectedValue.ToString());
-            cmdECSI.Parameters.AddWithValue("parUom", cmbUnit.Text.ToString());
+            cmdECSI.Parameters.Add("parCode", txtGoID.Text);
+            cmdECSI.Parameters.Add("parDesc", txtPartDesc.Text);
+            cmdECSI.Parameters.Add("parClass", cmbSubClassName.SelectedValue.ToString());
+            cmdECSI.Parameters.Add("parUom", cmbUnit.Text.ToString());
             // Class and category receive the same selected value.
-            cmdECSI.Parameters.AddWithValue("parCategory", cmbSubClassName.SelectedValue.ToString());
+            cmdECSI.Parameters.Add("parCategory", cmbSubClassName.SelectedValue.ToString());
             try
             {
                 conECSI.Open();

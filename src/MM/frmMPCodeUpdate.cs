@@ -606,16 +606,16 @@ namespace IMS.MM
             string updatesql = "Update  R5PARTS Set PAR_DESC=:ParDesc,PAR_CLASS=:ParClass, PAR_UOM=:ParUom, PAR_CATEGORY=:ParCategory, PAR_NOTUSED=:ParNotUsed WHERE PAR_CODE=:ParCode";
             System.Data.OracleClient.OracleConnection objConnection = new System.Data.OracleClient.OracleConnection(db.GetConnOracleStr("SecurityEAM"));
             System.Data.OracleClient.OracleCommand objCmd = new System.Data.OracleClient.OracleCommand(updatesql, objConnection);
-            objCmd.Parameters.AddWithValue("ParDesc", txtPartDesc.Text);
+            objCmd.Parameters.Add("ParDesc", txtPartDesc.Text);
             // PAR_CLASS and PAR_CATEGORY both receive the subclass code.
-            objCmd.Parameters.AddWithValue("ParClass", cmbSubClassName.SelectedValue.ToString());
+            objCmd.Parameters.Add("ParClass", cmbSubClassName.SelectedValue.ToString());
             // The unit is sent as its display text, not its code.
-            objCmd.Parameters.AddWithValue("ParUom", cmbUnit.Text.ToString());
-            objCmd.Parameters.AddWithValue("ParCategory", cmbSubClassName.SelectedValue.ToString());
+            objCmd.Parameters.Add("ParUom", cmbUnit.Text.ToString());
+            objCmd.Parameters.Add("ParCategory", cmbSubClassName.SelectedValue.ToString());
             // lab_NotUsed is hidden and its designer text is "-", the marker DispEAMInfo reads as
             // in use.
-            objCmd.Parameters.AddWithValue("ParNotUsed", lab_NotUsed.Text);
-            objCmd.Parameters.AddWithValue("ParCode", txtGoID.Text);
+            objCmd.Parameters.Add("ParNotUsed", lab_NotUsed.Text);
+            objCmd.Parameters.Add("ParCode", txtGoID.Text);
             try
             {
                 objConnection.Open();

@@ -336,11 +336,11 @@ namespace IMS.MM
             // fixed literals for every item.
             strSql = strSql + ":PAR_CODE,:PAR_DESC,:PAR_CLASS,:PAR_UOM,:PAR_CATEGORY,'','15','15','TRPQ','TRPQ','*','-','-','-','-','-','')";
             OracleCommand cmd = new OracleCommand(strSql, conn);
-            cmd.Parameters.AddWithValue("PAR_CODE", txtPartCode.Text);
-            cmd.Parameters.AddWithValue("PAR_DESC", txtPartDesc.Text);
-            cmd.Parameters.AddWithValue("PAR_CLASS", cmbClassName.SelectedValue.ToString());
-            cmd.Parameters.AddWithValue("PAR_UOM", cmbUnit.Text.ToString());
-            cmd.Parameters.AddWithValue("PAR_CATEGORY", cmbSubClassName.SelectedValue.ToString());
+            cmd.Parameters.Add("PAR_CODE", txtPartCode.Text);
+            cmd.Parameters.Add("PAR_DESC", txtPartDesc.Text);
+            cmd.Parameters.Add("PAR_CLASS", cmbClassName.SelectedValue.ToString());
+            cmd.Parameters.Add("PAR_UOM", cmbUnit.Text.ToString());
+            cmd.Parameters.Add("PAR_CATEGORY", cmbSubClassName.SelectedValue.ToString());
             try
             {
                 conn.Open();

@@ -218,14 +218,14 @@ namespace IMS.MM
             strSql = "Update  R5PARTS Set PAR_DESC=:parDesc,PAR_CLASS=:parClass, PAR_UOM=:parUom, PAR_CATEGORY=:parCategory, PAR_NOTUSED=:parNotUsed "
                  + "WHERE PAR_CODE=:parCode";
             OracleCommand myComm = new OracleCommand(strSql, myConn);
-            myComm.Parameters.AddWithValue("parDesc", txtPartDesc.Text);
-            myComm.Parameters.AddWithValue("parClass", cmbClassName.SelectedValue.ToString());
-            myComm.Parameters.AddWithValue("parUom", cmbUnit.Text.ToString());
-            myComm.Parameters.AddWithValue("parCategory", cmbSubClassName.SelectedValue.ToString());
+            myComm.Parameters.Add("parDesc", txtPartDesc.Text);
+            myComm.Parameters.Add("parClass", cmbClassName.SelectedValue.ToString());
+            myComm.Parameters.Add("parUom", cmbUnit.Text.ToString());
+            myComm.Parameters.Add("parCategory", cmbSubClassName.SelectedValue.ToString());
             // "-" means in use and "+" means not in use, the same coding DispEAMInfo reads back
             // from PAR_NOTUSED.
-            myComm.Parameters.AddWithValue("parNotUsed", lab_NotUsed.Text);
-            myComm.Parameters.AddWithValue("parCode", txtPartCode.Text);
+            myComm.Parameters.Add("parNotUsed", lab_NotUsed.Text);
+            myComm.Parameters.Add("parCode", txtPartCode.Text);
             try
             {
                 myConn.Open();
