@@ -33,18 +33,18 @@ namespace IMS.BaseClass
             {
                 return strConn + "Integrated Security=SSPI;";
             }
-            return strConn + "User ID=" + ini.GetIniString(strSec, "txtSetDBUser", "", 100) + ";Password=" + new EnDecrypt().Decrypt(ini.GetIniString(strSec, "txtSetDBPwd", "", 100)) + ";";
+            return strConn + "User ID=" + ini.GetIniString(strSec, "txtSetDBUser", "", 100) + ";Password=" + new EnDecrypt().Decrypt(ini.GetIniString(strSec, "txtSetDBPwd", "", 100)) + ";Pooling=false;";
         }
 
         /// <summary>
-        /// 读取IMS.ini中组织号+节点名称的Oracle连接串，数据库名称作为数据源
+        /// 读取IMS.ini中组织号+节点名称的Oracle连接串，数据库名称作为数据源（不用连接池：Mono退出时清理连接池会出错）
         /// </summary>
         public string GetConnOracleStr(string strSection)
         {
             MyIni ini = OpenIni();
             string strSec = GetORG(ini) + strSection;
             return "Data Source=" + ini.GetIniString(strSec, "txtSetDBName", "", 100) + ";User ID=" + ini.GetIniString(strSec, "txtSetDBUser", "", 100)
-                + ";Password=" + new EnDecrypt().Decrypt(ini.GetIniString(strSec, "txtSetDBPwd", "", 100)) + ";";
+                + ";Password=" + new EnDecrypt().Decrypt(ini.GetIniString(strSec, "txtSetDBPwd", "", 100)) + ";Pooling=false;";
         }
 
         private static MyIni OpenIni()

@@ -1117,7 +1117,7 @@ namespace IMS.BaseClass
         public OracleDataReader GetDataReaderForEAM(string strCID)
         {
             string strConn;
-            strConn=db.GetConMSSqlStr("SecurityEAM");
+            strConn=db.GetConnOracleStr("SecurityEAM");
             if (string.IsNullOrEmpty(strConn))
             {
                 return null;
