@@ -33,7 +33,7 @@ namespace IMS.BaseClass
             {
                 return strConn + "Integrated Security=SSPI;";
             }
-            return strConn + "User ID=" + ini.GetIniString(strSec, "txtSetDBUser", "", 100) + ";Password=" + new EnDecrypt().Decrypt(ini.GetIniString(strSec, "txtSetDBPwd", "", 100)) + ";Pooling=false;";
+            return strConn + "User ID=" + ini.GetIniString(strSec, "txtSetDBUser", "", 100) + ";Password=" + new EnDecrypt().Decrypt(ini.GetIniString(strSec, "txtSetDBPwd", "", 100)) + ";";
         }
 
         /// <summary>
