@@ -2,6 +2,7 @@
 # IMS commands:  ./ims.sh build | test | start
 #   build  builds the program, its tests and the stand-ins in stubs/
 #   test   builds, starts the stand-ins on a fresh data folder and runs the tests under Xvfb
+#          (further arguments go to dotnet test, e.g. --filter FullyQualifiedName~S104)
 #   start  builds, starts the stand-ins (data in ./data) and the program (login admin / admin, ORG A1)
 set -e
 cd "$(dirname "$0")"
@@ -30,13 +31,14 @@ standins() {
     echo "SQL Server stand-in did not start" >&2; exit 1
 }
 
-case "$1" in
+cmd="$1"; shift || true
+case "$cmd" in
     build) build ;;
     test)
         build
         rm -rf /tmp/ims-test-data
         standins /tmp/ims-test-data
-        xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test -nologo tests/IMS.Tests ;;
+        xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test -nologo tests/IMS.Tests "$@" ;;
     start)
         build
         standins "$ROOT/data"
