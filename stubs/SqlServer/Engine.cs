@@ -352,7 +352,9 @@ sealed class Engine : IDisposable
         {
             var p = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             foreach (var (pn, v) in args.Skip(2)) if (pn != null) p[pn.StartsWith('@') ? pn : "@" + pn] = v;
-            Batch((string)args[0].Value, p, rpc);
+            var saved = (FmtOnly, Browse, NoCount);   // SET inside sp_executesql lasts only for that call, as on SQL Server
+            try { Batch((string)args[0].Value, p, rpc); }
+            finally { (FmtOnly, Browse, NoCount) = saved; }
         }
         else if (n.Equals("P_QueryForeignConstraint", StringComparison.OrdinalIgnoreCase))
         {

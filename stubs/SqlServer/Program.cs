@@ -56,7 +56,7 @@ sealed class Session(TcpClient client)
                 {
                     case 0x12: Prelogin(); break;
                     case 0x10: Login(data); break;
-                    case 0x01: Request(false, r => engine.Batch(r.UStr((data.Length - r.Pos) / 2), null, false), data); break;
+                    case 0x01: Request(false, r => engine.Batch(Trace(r.UStr((data.Length - r.Pos) / 2)), null, false), data); break;
                     case 0x03: Request(true, Rpc, data); break;
                     case 0x0E: Request(false, TransMgr, data); break;
                     case 0x06: W.Done(0xFD, 0x20, 0, 0); break;
@@ -69,6 +69,9 @@ sealed class Session(TcpClient client)
         catch (Exception e) { Console.Error.WriteLine("[SqlServer] connection ended: " + e); }
         finally { engine?.Dispose(); client.Close(); }
     }
+
+    static readonly bool trace = Environment.GetEnvironmentVariable("IMS_SQL_TRACE") == "1";
+    static string Trace(string s) { if (trace) Console.Error.WriteLine("[SqlServer] > " + s); return s; }
 
     bool Read(out byte type, out byte status, out byte[] data)
     {
@@ -157,12 +160,14 @@ sealed class Session(TcpClient client)
             string pn = r.BVarChar(); r.B();
             args.Add((pn == "" ? null : pn, r.TypedValue()));
         }
+        Trace($"rpc {name} " + string.Join(", ", args.Select(a => $"{a.Item1}={a.Item2}")));
         engine.Proc(name, args, true);
     }
 
     void TransMgr(TdsReader r)
     {
         int req = r.U16();
+        Trace("transaction request " + req);
         switch (req)
         {
             case 5: engine.Begin(); break;
