@@ -102,7 +102,7 @@ sealed class Engine : IDisposable
     // ---------- transactions ----------
     public void Begin()
     {
-        if (TranCount++ > 0) return;
+        if (TranCount++ > 0 || ScriptMode) return;   // a creation script already runs in one transaction
         Db.Exec(db, "BEGIN IMMEDIATE");
         tranId = Interlocked.Increment(ref nextTran);
         if (!ScriptMode) W.EnvBytes(8, BitConverter.GetBytes(tranId), []);
@@ -110,7 +110,7 @@ sealed class Engine : IDisposable
     public void Commit()
     {
         if (TranCount == 0) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-        if (--TranCount > 0) return;
+        if (--TranCount > 0 || ScriptMode) return;
         Db.Exec(db, "COMMIT");
         W.EnvBytes(9, [], BitConverter.GetBytes(tranId));
     }
@@ -118,7 +118,8 @@ sealed class Engine : IDisposable
     {
         if (TranCount == 0) { if (tell) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION."); return; }
         TranCount = 0;
-        if (!raw.sqlite3_get_autocommit(db).Equals(1)) Db.Exec(db, "ROLLBACK");
+        if (ScriptMode) return;
+        if (raw.sqlite3_get_autocommit(db) == 0) Db.Exec(db, "ROLLBACK");
         if (tell) W.EnvBytes(10, [], BitConverter.GetBytes(tranId));
     }
 
@@ -168,8 +169,8 @@ sealed class Engine : IDisposable
         bool query = t[0].IsAny("SELECT", "WITH");
         var tr = new Translator(schema, ServerName);
         string sql = tr.Run(t, query);
-        if (tr.IntoTable != null) { var n = Step(sql, prms); schema = Schema.Load(db); DoneCount(rpc, 0xC1, raw.sqlite3_changes(db)); return; }
-        if (FmtOnly && !query) { Done(rpc, 0, 0, 0); return; }
+        if (tr.IntoTable != null) { Step(sql, prms); schema = Schema.Load(db); DoneCount(rpc, 0xC1, raw.sqlite3_changes(db)); return; }
+        if (FmtOnly && !query) { Step(sql, prms, false); Done(rpc, 0, 0, 0); return; }   // checked, not run
         var r = Step(sql, prms, !FmtOnly);
         if (r.Names.Count > 0) { SendRows(r, tr.Hints, rpc); return; }
         DoneCount(rpc, t[0].U switch { "INSERT" => 0xC3, "UPDATE" => 0xC5, _ => 0xC4 }, r.Changes);

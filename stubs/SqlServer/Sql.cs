@@ -456,10 +456,11 @@ sealed class Translator(Schema schema, string serverName)
             int end = named ? (it[^2].Is("AS") ? it.Count - 2 : it.Count - 1) : it.Count;
             var expr = it.GetRange(0, end);
             Hints.Add(star ? null : ExprType(expr));
-            bool simple = expr.Count == 1 && expr[0].IsName || expr.Count == 3 && expr[1].Op(".") || star;
+            var bare = expr.Where(x => !x.Op("(") && !x.Op(")")).ToList();   // (GoID) keeps the name GoID, as on SQL Server
+            bool simple = bare.Count == 1 && bare[0].IsName || bare.Count == 3 && bare[1].Op(".") || star;
             if (n++ > 0) rebuilt.Add(O(","));
             rebuilt.AddRange(it);
-            if (!named && !simple) rebuilt.AddRange([W("AS"), new Tok(K.Name, "\u0001" + n)]);
+            if (!named && (!simple || bare.Count < expr.Count)) rebuilt.AddRange([W("AS"), new Tok(K.Name, simple ? bare[^1].S : "\u0001" + n)]);
         }
         if (items.Any(x => x.Count > 0 && x[^1].Op("*"))) Hints = null;
         t.RemoveRange(s, e - s); t.InsertRange(s, rebuilt);
