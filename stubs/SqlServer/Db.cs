@@ -49,7 +49,7 @@ sealed class Schema
                 for (int i = 0; i < raw.sqlite3_column_count(st); i++)
                 {
                     var b = s.Find(raw.sqlite3_column_table_name(st, i).utf8_to_string(), raw.sqlite3_column_origin_name(st, i).utf8_to_string());
-                    s.Add(new ColDef { Table = (string)o[0], Name = raw.sqlite3_column_name(st, i).utf8_to_string(), Type = b?.Type ?? SqlType.NVarChar });
+                    s.Add(new ColDef { Table = (string)o[0], Name = raw.sqlite3_column_name(st, i).utf8_to_string(), Type = b?.Type });   // null: an expression, typed by its values
                 }
         }
         return s;

@@ -381,7 +381,6 @@ sealed class Translator(Schema schema, string serverName)
             if (!k.Op("+") || i == 0 || i + 1 >= t.Count) continue;
             var prev = t[i - 1];
             if (prev.K == K.Op && prev.S != ")") continue;   // unary plus
-            if (prev.K == K.Word && !prev.IsName) continue;
             bool left = chain.GetValueOrDefault(d) || TextLeft(i - 1), right = TextRight(i + 1);
             bool numLeft = prev.K == K.Num, numRight = t[i + 1].K == K.Num;
             if ((left && !numRight) || (right && !numLeft)) { t[i] = O("||"); chain[d] = true; }

@@ -33,7 +33,7 @@ sealed class SqlType
             case "binary": case "varbinary": t.Name = "varbinary"; t.Len = Arg(0, 8000); break;
             case "image": case "blob": case "timestamp": case "rowversion": t.Name = "varbinary"; t.Len = -1; break;
             case "text": case "ntext": case "xml": case "clob": t.Len = -1; break;
-            default: t.Len = Arg(0, name.Contains("char") ? 1 : 4000); break;   // char, varchar, nchar, nvarchar, varchar2, unknown
+            default: t.Len = Arg(0, name.Contains("char") ? 30 : 4000); break;   // char, varchar, nchar, nvarchar, varchar2, unknown (CAST's default length 30)
         }
         if (t.Name == "nvarchar" && t.Len > 4000) t.Len = -1;
         if (t.Name == "varbinary" && t.Len > 8000) t.Len = -1;
