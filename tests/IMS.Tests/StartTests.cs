@@ -19,6 +19,7 @@ namespace IMS.Tests
             ProClass.UserName = null;
             frmLogin frm = new frmLogin();
             Assert.Equal("A1", frm.cmbORG.Text);
+            frm.Show();
             frm.txtUserID.Text = "admin";
             frm.txtPassword.Text = "admin";
             Assert.Empty(Ui.Run(() => frm.btnLogin.PerformClick()));
@@ -34,11 +35,13 @@ namespace IMS.Tests
             Setup.Login();
             int before = A000Count();
             frmLogin frm = new frmLogin();
+            frm.Show();
             frm.txtUserID.Text = "admin";
             frm.txtPassword.Text = "wrong";
             Assert.Contains("用户名或密码错误，请重新输入！", Ui.Run(() => frm.btnLogin.PerformClick()));
             Assert.NotEqual(DialogResult.OK, frm.DialogResult);
             Assert.Equal(before, A000Count());
+            frm.Close();
         }
 
         [Fact]
