@@ -757,7 +757,7 @@ namespace IMS.BaseClass
                 {
                     strFormPath = dlg.FileName;
                     // Multiselect is on, but only the first chosen file is used.
-                    strFileName = strFormPath.Substring(strFormPath.LastIndexOf("\\") + 1);
+                    strFileName = Path.GetFileName(strFormPath);
                 }
                 // If the dialog was cancelled, strFormPath is empty, so FileInfo throws and the
                 // general upload error shows.

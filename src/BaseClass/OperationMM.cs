@@ -1105,10 +1105,11 @@ namespace IMS.BaseClass
                  sqlConn.Open();
                  myCommand = new SqlCommand(strSql, sqlConn);
                  myCommand.Parameters.AddWithValue("@cInvCode", strCID);
-                 hdr = myCommand.ExecuteReader();
+                 hdr = myCommand.ExecuteReader(CommandBehavior.CloseConnection);
              }
              catch (Exception)
              {
+                 sqlConn.Close();
              }
 
              return hdr;

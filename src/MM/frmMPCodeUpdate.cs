@@ -149,8 +149,9 @@ namespace IMS.MM
             // values below must therefore be assigned after this line.
             cmbPartName.Text = ds.Tables[0].Rows[0]["PartName"].ToString();
             txtNo2.Text = ds.Tables[0].Rows[0]["PartNo"].ToString();
-            cmbSTCode.Text = ds.Tables[0].Rows[0]["StID"].ToString();
+            cmbSTCode.SelectedValue = ds.Tables[0].Rows[0]["StID"].ToString();
             txtPoCode.Text = ds.Tables[0].Rows[0]["PoCode"].ToString();
+            txtU8Code.Text = ds.Tables[0].Rows[0]["U8Code"].ToString();
             cmbSpecs01.Text = ds.Tables[0].Rows[0]["Specs1"].ToString();
             txtNo3.Text = ds.Tables[0].Rows[0]["Specs1No"].ToString();
             cmbSpecs02.Text = ds.Tables[0].Rows[0]["Specs2"].ToString();
@@ -186,6 +187,8 @@ namespace IMS.MM
             chbIsUse.Checked = Convert.ToBoolean(ds.Tables[0].Rows[0]["IsUse"]);
             chbIsYCL.Checked = Convert.ToBoolean(ds.Tables[0].Rows[0]["IsYCL"]);
             chbIsUpdateU8.Checked = Convert.ToBoolean(ds.Tables[0].Rows[0]["IsUpdateU8"]);
+            // The U8 stop date of an item not in use (its designer text "null" is no date).
+            if (!chbIsUse.Checked) lab_NotUsedDate.Text = DateTime.Today.ToString("yyyyMMdd");
 
             txtTaxRate.Text = ds.Tables[0].Rows[0]["TaxRate"].ToString();
             // Assigned after cmbUnit.SelectedValue, so the stored group code replaces the one the

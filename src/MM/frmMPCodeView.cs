@@ -1775,8 +1775,9 @@ namespace IMS.MM
                 cmbPartName.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["PartName"].ToString();
                 txtNo2.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["PartNo"].ToString();
 
-                cmbSTCode.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["StID"].ToString();
+                cmbSTCode.SelectedValue = rsGoodsBaseInfo.Tables[0].Rows[0]["StID"].ToString();
                 txtPoCode.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["PoCode"].ToString();
+                txtU8Code.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["U8Code"].ToString();
 
                 cmbSpecs01.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["Specs1"].ToString();
                 txtNo3.Text = rsGoodsBaseInfo.Tables[0].Rows[0]["Specs1No"].ToString();

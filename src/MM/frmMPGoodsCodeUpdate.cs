@@ -37,7 +37,7 @@ namespace IMS.MM
         private void frmMPPartCodeUpdate_Load(object sender, EventArgs e)
         {
             // An empty CID means the form was opened without a selected record, so it closes.
-            if (strCID != "")
+            if (!string.IsNullOrEmpty(strCID))
             {
                 this.BindComboBox();
                 // This is the default unit. It is kept only if no single matching record is found.
@@ -493,7 +493,17 @@ namespace IMS.MM
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-
+            txtPartCode.Text = "";
+            txtPartDesc.Text = "";
+            txtPartName.Text = "";
+            txtPartSpecs.Text = "";
+            txtPartNo.Text = "";
+            txtSpecs1.Text = "";
+            txtSpecs1No.Text = "";
+            txtSpecs2.Text = "";
+            txtSpecs2No.Text = "";
+            txtU8Code.Text = "";
+            txtRemark.Text = "";
         }
 
         private void cmbClassName_SelectedIndexChanged(object sender, EventArgs e)
