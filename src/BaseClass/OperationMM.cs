@@ -486,10 +486,10 @@ namespace IMS.BaseClass
                     strNo = string.Format("{0:00000}", iNo);
                     break;
                 case "6":
-                    strNo = string.Format("{0:0000}", iNo);
+                    strNo = string.Format("{0:000000}", iNo);
                     break;
                 case "7":
-                    strNo = string.Format("{0:000000}", iNo);
+                    strNo = string.Format("{0:0000000}", iNo);
                     break;
                 case "8":
                     strNo = string.Format("{0:00000000}", iNo);

@@ -186,7 +186,7 @@ namespace IMS.MM
 
             // Restores the toolbar and group state first, then re-runs the current search so the
             // grid matches the new state.
-            oper.toolreflush(this, toolStrip1, groupBox1, tsslStatus, strUserGroupName);
+            oper.toolreflush(this, toolStrip1, groupBox3, tsslStatus, strUserGroupName);
             txtOK_Click(sender, e);
          
         }

@@ -408,8 +408,8 @@ namespace IMS.MM
 
         private void toolCorrect_EnabledChanged(object sender, EventArgs e)
         {
-            btnInsertU8.Enabled = toolCheck.Enabled;
-            btnInsertEAM.Enabled = toolCheck.Enabled;
+            btnInsertU8.Enabled = toolCorrect.Enabled;
+            btnInsertEAM.Enabled = toolCorrect.Enabled;
         }
 
         private void toolAmend_EnabledChanged(object sender, EventArgs e)
@@ -595,6 +595,14 @@ namespace IMS.MM
                 dgvReqInfo.DataSource = operMM.GetDataSetReqPartInfo().Tables[0].DefaultView;
             }
 
+        }
+
+        // A double-click on a goods row opens its record (M102), which reads the code from ProClass.CID.
+        private void dgvInfo_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            BaseClass.ProClass.CID = dgvInfo["GoID", e.RowIndex].Value.ToString();
+            oper.OpenForm("M102", "Menu");
         }
     }
 

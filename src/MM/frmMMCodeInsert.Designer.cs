@@ -558,6 +558,7 @@ namespace IMS.MM
             // 
             // btn_AddSubClass
             // 
+            this.btn_AddSubClass.Enabled = false;
             this.btn_AddSubClass.Location = new System.Drawing.Point(351, 19);
             this.btn_AddSubClass.Name = "btn_AddSubClass";
             this.btn_AddSubClass.Size = new System.Drawing.Size(42, 23);
@@ -606,6 +607,7 @@ namespace IMS.MM
             // 
             // btn_NameAddNewTtem
             // 
+            this.btn_NameAddNewTtem.Enabled = false;
             this.btn_NameAddNewTtem.Location = new System.Drawing.Point(351, 46);
             this.btn_NameAddNewTtem.Name = "btn_NameAddNewTtem";
             this.btn_NameAddNewTtem.Size = new System.Drawing.Size(42, 23);
@@ -1317,7 +1319,6 @@ namespace IMS.MM
             this.txtPIC1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.txtPIC1.Location = new System.Drawing.Point(48, 248);
             this.txtPIC1.Name = "txtPIC1";
-            this.txtPIC1.ReadOnly = true;
             this.txtPIC1.Size = new System.Drawing.Size(98, 20);
             this.txtPIC1.TabIndex = 2;
             // 
@@ -1369,7 +1370,6 @@ namespace IMS.MM
             this.txtPIC2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.txtPIC2.Location = new System.Drawing.Point(48, 276);
             this.txtPIC2.Name = "txtPIC2";
-            this.txtPIC2.ReadOnly = true;
             this.txtPIC2.Size = new System.Drawing.Size(98, 20);
             this.txtPIC2.TabIndex = 7;
             // 
@@ -1421,7 +1421,6 @@ namespace IMS.MM
             this.txtPIC3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.txtPIC3.Location = new System.Drawing.Point(48, 304);
             this.txtPIC3.Name = "txtPIC3";
-            this.txtPIC3.ReadOnly = true;
             this.txtPIC3.Size = new System.Drawing.Size(98, 20);
             this.txtPIC3.TabIndex = 12;
             // 
@@ -1569,6 +1568,7 @@ namespace IMS.MM
             this.dgvInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvInfo.Size = new System.Drawing.Size(880, 310);
             this.dgvInfo.TabIndex = 0;
+            this.dgvInfo.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvInfo_CellDoubleClick);
             // 
             // dgvReqInfo
             // 
