@@ -27,6 +27,11 @@ standins() {
     /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 >/dev/null 2>&1 &
     PIDS="$PIDS $!"
     trap 'kill $PIDS 2>/dev/null' EXIT
+    # Print previews need a printer: CUPS (left running, as the system's print service) with the cups-pdf queue PDF.
+    if command -v cupsd >/dev/null; then
+        lpstat -r 2>/dev/null | grep -q "is running" || cupsd
+        lpstat -v PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
+    fi
     for i in $(seq 100); do (echo >/dev/tcp/127.0.0.1/$PORT) 2>/dev/null && return; sleep 0.2; done
     echo "SQL Server stand-in did not start" >&2; exit 1
 }

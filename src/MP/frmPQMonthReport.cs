@@ -259,6 +259,7 @@ namespace IMS.MP
             // 
             this.txtKeyWord.Name = "txtKeyWord";
             this.txtKeyWord.Size = new Size(100, 25);
+            this.txtKeyWord.TextBox.MinimumSize = new Size(100, 0); // Mono lays the box out at its text's width, 0 when empty
             // 
             // toolStripSeparator2
             // 
