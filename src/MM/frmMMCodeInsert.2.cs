@@ -429,7 +429,7 @@ namespace IMS.MM
 
         /// <summary>
         /// Returns all ten spec slots to their default caption, grey colour, Simple style and no
-        /// data source. It also clears code segments txtNo2–10 and txtNo12–14. The prefix and class
+        /// data source. It also clears code segments txtNo2–14. The prefix and class
         /// segments are kept.
         /// </summary>
         private void ResetLabValue()
@@ -515,6 +515,7 @@ namespace IMS.MM
             txtNo8.Text = "";
             txtNo9.Text = "";
             txtNo10.Text = "";
+            txtNo11.Text = "";
             txtNo12.Text = "";
             txtNo13.Text = "";
             txtNo14.Text = "";
@@ -937,7 +938,7 @@ namespace IMS.MM
             txtU8Code.Text = "";
             txtPoCode.Text = "";
             txtRemark.Text = "";
-
+            txtReqID.Text = txtPIC1.Text = txtPIC2.Text = txtPIC3.Text = "";
         }
  
 

@@ -200,9 +200,11 @@ namespace IMS.Tests
             Assert.Equal("02", frm.Find<TextBox>("txtUnitCode").Text);
             Assert.Equal("01", frm.Find<TextBox>("txtUnitGroupCode").Text);
 
+            frm.Find<TextBox>("txtNo11").Text = "09";
             frm.Find<ComboBox>("cmbSubClassName").Text = "编码测试M1A";
             Ui.Call(frm, "btnFindSubClass_Click");
             Assert.Equal("M1A", frm.Find<ComboBox>("cmbSubClassName").SelectedValue);
+            Assert.Equal("", frm.Find<TextBox>("txtNo11").Text);   // no code segment of the last class is left
             part.Text = "没有的名称";
             Assert.Contains("没有找到对应的数据!", Ui.Call(frm, "btnFind_Click"));
             frm.Close();
@@ -259,8 +261,12 @@ namespace IMS.Tests
             Assert.Contains(frm.Find<DataGridView>("dgvInfo").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["GoID"].Value == code);
             Assert.Equal(1, (int)Setup.Query("select count(1) from tb_S_Login where FormID='M101' and Remark like '%" + code + "%'").Rows[0][0]);
 
+            frm.Find<TextBox>("txtReqID").Text = "999";
+            frm.Find<TextBox>("txtPIC1").Text = "old.png";
             Ui.Call(frm, "btnClear_Click");
             Assert.Equal("", frm.Find<TextBox>("txtGoID").Text);
+            Assert.Equal("", frm.Find<TextBox>("txtReqID").Text);   // a later save marks no old request
+            Assert.Equal("", frm.Find<TextBox>("txtPIC1").Text);
             Assert.Equal("", frm.Find<ComboBox>("cmbSpecs02").Text);
             Assert.Equal("", frm.Find<TextBox>("txtPartDesc").Text);
             Assert.Equal("M1B", frm.Find<TextBox>("txtNo1").Text);
