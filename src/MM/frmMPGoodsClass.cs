@@ -323,7 +323,7 @@ namespace IMS.MM
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            DataSet Dset1 = operMM.GetDataSetBaseSubClass_bySubClassCode(C_CODE);
+            DataSet Dset1 = operMM.GetDataSetBaseSubClass_bySubClassCode(trvFile.SelectedNode.Name);
             // Top-level rows (ClassCode "-1") cannot be renamed.
             if (Dset1.Tables[0].Rows[0]["ClassCode"].ToString() != "-1")
             {
@@ -337,9 +337,9 @@ namespace IMS.MM
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            DataSet Dset1 = operMM.GetDataSetBaseSubClass_bySubClassCode(C_CODE);
+            DataSet Dset1 = operMM.GetDataSetBaseSubClass_bySubClassCode(trvFile.SelectedNode.Name);
             // Top-level rows cannot be deleted.
-            if (Dset1.Tables[0].Rows[0]["ClassCode"].ToString() != "-1")
+            if (Dset1.Tables[0].Rows[0]["ClassCode"].ToString() != "-1" && trvFile.SelectedNode.Nodes.Count == 0)
             {
                 operMM.DeleteBaseSubClass(Dset1.Tables[0].Rows[0]["SubClassCode"].ToString());
                 MessageBox.Show("删除成功！", "软件提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -363,9 +363,9 @@ namespace IMS.MM
                 string C_SubCode = C_Name.Substring(0, k);
                 try
                 {
-                    // C_CODE is the code from the last click. The node's Name is not changed here,
-                    // so a new code shows as the node key only after the tree is reloaded.
-                    operMM.UpdateBaseSubClass(C_CODE, C_Name, C_SubCode);
+                    // The selected node's code is renamed, and the node's Name follows the new code.
+                    operMM.UpdateBaseSubClass(trvFile.SelectedNode.Name, C_Name, C_SubCode);
+                    trvFile.SelectedNode.Name = C_SubCode;
                 }
                 catch (Exception e1)
                 {
@@ -446,11 +446,11 @@ namespace IMS.MM
                         break;
                 }
 
-                string CLASSCODE = C_CODE;
+                string CLASSCODE = trvFile.SelectedNode.Name;
                 // Appends the first child number to the parent code; with code "01" and width 3
                 // the child is "01001". A second click makes the same code again, which the catch
                 // below reports.
-                string CODE = C_CODE + aa;
+                string CODE = CLASSCODE + aa;
 
                 // The database row is written before the tree node is added, so a failed insert
                 // leaves the tree unchanged.
@@ -523,7 +523,7 @@ namespace IMS.MM
                 {
                     // Only the first returned row is used: its code gives the suffix to increment
                     // and its ClassCode becomes the new node's parent code.
-                    DataSet Dset2 = operMM.GetDataSetBaseSubClassDesc(C_P_CODE);
+                    DataSet Dset2 = operMM.GetDataSetBaseSubClassDesc(trvFile.SelectedNode.Parent.Name);
                     if (Dset2.Tables[0].Rows[0]["ClassCode"].ToString() != "-1")
                     {
                         string SubClassCode = Dset2.Tables[0].Rows[0]["SubClassCode"].ToString();

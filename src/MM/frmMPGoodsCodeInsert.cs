@@ -193,6 +193,7 @@ namespace IMS.MM
                         {
                             //此物资已存在
                             MessageBox.Show("此物资已存在,请勿重复编码!");
+                            return;
                         }
                     }
 
@@ -446,9 +447,9 @@ namespace IMS.MM
                 default: break;
             }
 
-            // The item is flagged as exported to U8 only when the whole statement list reports
-            // success.
-            if (db.ExecDataBySqls(strU8List, "SecurityU8"))// 成功生成记录
+            // The item is flagged as exported to U8 only when the version gave statements and the
+            // whole statement list reports success.
+            if (strU8List.Count > 0 && db.ExecDataBySqls(strU8List, "SecurityU8"))// 成功生成记录
             {
                 MessageBox.Show("成功生成U8记录,请在U8系统检查结果是否正确!", "软件提示");
                 operMM.UpdatePartsFU8(txtPartCode.Text);
