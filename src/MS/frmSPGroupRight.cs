@@ -219,9 +219,10 @@ namespace IMS.MS
         {
             try
             {
-                // Clearing the current cell ends any edit in progress so the typed value reaches
-                // dt before Update; without it the last edited cell is not saved.
+                // Clearing the current cell ends any edit in progress, and EndCurrentEdit commits the
+                // current row (Mono's grid leaves it pending), so the values reach dt before Update.
                 dgvInfoEdit.CurrentCell = null;
+                this.BindingContext[dt].EndCurrentEdit();
                 //保存前先进行更新
                 SqlCommandBuilder builder = new SqlCommandBuilder(sda);
                 // Update writes dt back through the SqlCommandBuilder, which builds its
