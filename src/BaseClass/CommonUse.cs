@@ -825,12 +825,13 @@ namespace IMS.BaseClass
                     ProClass.FileServerPath = db.RunProcExecScalarToStr("select ItemValue from tb_S_Setting where Item='FileServerPath'");
                     string strDirectory = ProClass.FileServerPath + strSubFolderName;
                     string strFormPath = GetPathInFolder(strDirectory, txtDoc.Text);
-                    string strScrPath = GetPathInFolder("c:\\windows\\temp", txtDoc.Text);
+                    string strScrPath = GetPathInFolder(Path.GetTempPath(), txtDoc.Text);
 
                     // The file is copied to the local temp folder and opened there with its
-                    // associated program, so the viewer works on a copy.
+                    // associated program, so the viewer works on a copy. Mono hands no document
+                    // to xdg-open itself, so on Linux it is called directly.
                     File.Copy(strFormPath, strScrPath, true);
-                    System.Diagnostics.Process.Start(strScrPath);
+                    if (Path.DirectorySeparatorChar == '/') System.Diagnostics.Process.Start("xdg-open", "\"" + strScrPath + "\""); else System.Diagnostics.Process.Start(strScrPath);
                 }
 
             }

@@ -1686,6 +1686,7 @@ namespace IMS.BaseClass
             try
             {
                 dgvInfoEdit.CurrentCell = null;
+                foreach (DataRowView v in dt.DefaultView) v.EndEdit();//Mono leaves the current row's edit open
                 SqlCommandBuilder mycb = new SqlCommandBuilder(sda);
                 sda.Update(dt);
 

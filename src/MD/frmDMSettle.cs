@@ -312,6 +312,7 @@ namespace IMS.MD
         private void toolCancel_Click(object sender, EventArgs e)
         {
             oper.toolCancel(this,toolStrip1, dgvInfoEdit, tsslStatus, strUserGroupName, ref strEditRem);
+            dt.RejectChanges();//放弃未保存的修改
         }
         //3、添加按钮
         private void toolAdd_Click(object sender, EventArgs e)
@@ -324,6 +325,8 @@ namespace IMS.MD
         private void toolAmend_Click(object sender, EventArgs e)
         {
             oper.toolAmend(this,toolStrip1, dgvInfoEdit, tsslStatus);
+            // Mono keeps the Designer's column ReadOnly flags (.NET drops them while the grid is read-only).
+            foreach (DataGridViewColumn c in dgvInfoEdit.Columns) c.ReadOnly = false;
             // Runs after oper.toolAmend so these columns end read-only whatever that call set.
             // Identity, weight, status and lab columns are locked.
             LockDgvEditColumns();
@@ -489,6 +492,7 @@ namespace IMS.MD
             if (e.ColumnIndex == 17 && toolStrip1.Tag.ToString() == "AMEND" && string.IsNullOrEmpty(dgvInfoEdit.CurrentCell.Value.ToString()))//含税单价
             {
                 dgvInfoEdit.CurrentCell.Value = txtCoPrice.Text.Trim();
+                dgvInfoEdit_CellValidated(sender, e);//Mono raises no CellValidated for a cell left unedited
             }
             if (dgvInfoEdit.RowCount > 0 && toolStrip1.Tag.ToString() == "CORRECT")//已处理且审核不允许更正
             {
@@ -566,9 +570,10 @@ namespace IMS.MD
                     decimal D化验指标04 = 0;
                     decimal D化验指标05 = 0;
                     decimal D化验指标06 = 0;
+                    decimal[] dNone = new decimal[7];//各指标无值的行数
                     // Columns 1–6 of the lab grid are lab values 01–06 in the Designer order. The
-                    // average is a plain mean over rows, for example (92.1 + 93.4 + 94.0) / 3 =
-                    // 93.17.
+                    // average is a plain mean over the rows that have the value, for example
+                    // (92.1 + 93.4 + 94.0) / 3 = 93.17.
                     for (int j = 0; j < iRows; j++)
                     {
                         //化验指标加和计算开始
@@ -577,14 +582,14 @@ namespace IMS.MD
                             if (decimal.TryParse(dgvInfoView[1, j].Value.ToString(), out d化验指标01))
                                 D化验指标01 = D化验指标01 + d化验指标01;
                             else
-                                D化验指标01 = 0;
+                                dNone[1]++;
                         }
                         if (dgvInfoView[2, j].Value != null)
                         {
                             if (decimal.TryParse(dgvInfoView[2, j].Value.ToString(), out d化验指标02))
                                 D化验指标02 = D化验指标02 + d化验指标02;
                             else
-                                D化验指标02 = 0;
+                                dNone[2]++;
 
                         }
                         if (dgvInfoView[3, j].Value != null)
@@ -592,28 +597,28 @@ namespace IMS.MD
                             if (decimal.TryParse(dgvInfoView[3, j].Value.ToString(), out d化验指标03))
                                 D化验指标03 = D化验指标03 + d化验指标03;
                             else
-                                D化验指标03 = 0;
+                                dNone[3]++;
                         }
                         if (dgvInfoView[4, j].Value != null)
                         {
                             if (decimal.TryParse(dgvInfoView[4, j].Value.ToString(), out d化验指标04))
                                 D化验指标04 = D化验指标04 + d化验指标04;
                             else
-                                D化验指标04 = 0;
+                                dNone[4]++;
                         }
                         if (dgvInfoView[5, j].Value != null)
                         {
                             if (decimal.TryParse(dgvInfoView[5, j].Value.ToString(), out d化验指标05))
                                 D化验指标05 = D化验指标05 + d化验指标05;
                             else
-                                D化验指标05 = 0;
+                                dNone[5]++;
                         }
                         if (dgvInfoView[6, j].Value != null)
                         {
                             if (decimal.TryParse(dgvInfoView[6, j].Value.ToString(), out d化验指标06))
                                 D化验指标06 = D化验指标06 + d化验指标06;
                             else
-                                D化验指标06 = 0;
+                                dNone[6]++;
                         }
                         //化验指标加和计算结束
                     }
@@ -621,27 +626,27 @@ namespace IMS.MD
                     // An average is shown only when its sum is positive; zero or negative sums
                     // leave the box empty.
                     if (D化验指标01 > 0)
-                        txtVO_01.Text = Math.Round(D化验指标01 / iRows, 2).ToString();
+                        txtVO_01.Text = Math.Round(D化验指标01 / (iRows - dNone[1]), 2).ToString();
                     else
                         txtVO_01.Text = "";
                     if (D化验指标02 > 0)
-                        txtVO_02.Text = Math.Round(D化验指标02 / iRows, 2).ToString();
+                        txtVO_02.Text = Math.Round(D化验指标02 / (iRows - dNone[2]), 2).ToString();
                     else
                         txtVO_02.Text = "";
                     if (D化验指标03 > 0)
-                        txtVO_03.Text = Math.Round(D化验指标03 / iRows, 2).ToString();
+                        txtVO_03.Text = Math.Round(D化验指标03 / (iRows - dNone[3]), 2).ToString();
                     else
                         txtVO_03.Text = "";
                     if (D化验指标04 > 0)
-                        txtVO_04.Text = Math.Round(D化验指标04 / iRows, 2).ToString();
+                        txtVO_04.Text = Math.Round(D化验指标04 / (iRows - dNone[4]), 2).ToString();
                     else
                         txtVO_04.Text = "";
                     if (D化验指标05 > 0)
-                        txtVO_05.Text = Math.Round(D化验指标05 / iRows, 2).ToString();
+                        txtVO_05.Text = Math.Round(D化验指标05 / (iRows - dNone[5]), 2).ToString();
                     else
                         txtVO_05.Text = "";
                     if (D化验指标06 > 0)
-                        txtVO_06.Text = Math.Round(D化验指标06 / iRows, 2).ToString();
+                        txtVO_06.Text = Math.Round(D化验指标06 / (iRows - dNone[6]), 2).ToString();
                     else
                         txtVO_06.Text = "";
 
@@ -665,7 +670,7 @@ namespace IMS.MD
         }
 
         //结算生成新结算单记录数据
-        private void NewSettle(string strOperType, string strSeID, string strSeMonth, string ReMoney_NT)
+        private bool NewSettle(string strOperType, string strSeID, string strSeMonth, string ReMoney_NT)
         {
             string strSql = null;
             SqlDataReader dr = null;
@@ -702,6 +707,7 @@ namespace IMS.MD
                         {
                             strLogRemark = "用户执行新增操作-数据表【" + strWithTBName + "】主键【" + strWithPKName + "】字段值【" + strID + "】";
                             oper.WriteOperLog(IsWriteOperLog, strUserName, this.Tag.ToString(), strLogRemark, strUserORG);
+                            return true;
                         }
                         else
                         {
@@ -725,6 +731,7 @@ namespace IMS.MD
                 }
                 #endregion
             }
+            return false;
         }
         //视图：显示与合同相关的信息
         private void ViewContactInfo(string strCoID)
@@ -834,6 +841,7 @@ namespace IMS.MD
                 // Clearing CurrentCell ends the cell edit so the pending value is in dt before
                 // Update.
                 dgvInfoEdit.CurrentCell = null;//取消在DataGridView的编辑框
+                foreach (DataRowView v in dt.DefaultView) v.EndEdit();//Mono leaves the current row's edit open
                 // The command builder derives UPDATE commands from the adapter's SELECT, which
                 // must include the key InID.
                 SqlCommandBuilder scb = new SqlCommandBuilder(sda);
@@ -850,9 +858,11 @@ namespace IMS.MD
                 strWhere = strWhere + " and IsPrePay=1 ";//结算->预付状态
                 findDgvEditData(strWhere);//查询视图
                 // Style 121 yields yyyy-mm-dd, so the pickers narrow to the first and last
-                // delivery dates of the loaded rows.
-                dtpStartDate.Text = db.RunProcExecScalarToStr("Select CONVERT(varchar(10),min(CDate),121) as [日期] from " + strEditTBName + strWhere);
-                dtpEndDate.Text = db.RunProcExecScalarToStr("Select CONVERT(varchar(10),max(CDate),121) as [日期] from " + strEditTBName + strWhere);
+                // delivery dates of the loaded rows; with no rows they show today, as the .NET
+                // Text setter does (Mono's parses only its display format).
+                DateTime d;
+                dtpStartDate.Value = DateTime.TryParse(db.RunProcExecScalarToStr("Select CONVERT(varchar(10),min(CDate),121) as [日期] from " + strEditTBName + strWhere), out d) ? d : DateTime.Now;
+                dtpEndDate.Value = DateTime.TryParse(db.RunProcExecScalarToStr("Select CONVERT(varchar(10),max(CDate),121) as [日期] from " + strEditTBName + strWhere), out d) ? d : DateTime.Now;
             }
             else
             {
@@ -912,8 +922,8 @@ namespace IMS.MD
             // The header row is inserted before the detail rows are stamped, and only in AMEND
             // mode, which NewSettle checks itself. Its totals come from the summary boxes, which
             // cover every loaded row. After the refresh every loaded row has 预付标志 set, so header
-            // and stamped rows cover the same set.
-            this.NewSettle("ZGRK", strSeID, txtSeMonth.Text, "0");
+            // and stamped rows cover the same set. Without a new header nothing is stamped.
+            if (!this.NewSettle("ZGRK", strSeID, txtSeMonth.Text, "0")) return;
             foreach (DataGridViewRow dgvr in dgvInfoEdit.Rows)
             {
                 if ( Convert.ToBoolean(dgvr.Cells["预付标志"].Value))
@@ -1099,6 +1109,7 @@ namespace IMS.MD
             this.lab04.ForeColor = System.Drawing.Color.Black;
             this.lab05.ForeColor = System.Drawing.Color.Black;
             this.lab06.ForeColor = System.Drawing.Color.Black;
+            foreach (Label l in new[] { lab01S, lab02S, lab03S, lab04S, lab05S, lab06S }) { l.Text = "化验指标" + l.Name.Substring(3, 2) + ":"; l.ForeColor = System.Drawing.Color.Black; }
 
             this.dgvInfoEdit.Columns["化验指标01"].HeaderText = "化验指标01";
             this.dgvInfoEdit.Columns["化验指标02"].HeaderText = "化验指标02";
@@ -1185,6 +1196,8 @@ namespace IMS.MD
             {
                 try
                 {
+                    // Mono raises CellValidated before it stores the edited value: store it first.
+                    if (dgvInfoEdit.IsCurrentCellInEditMode) dgvInfoEdit.CurrentCell.Value = dgvInfoEdit.CurrentCell.ParseFormattedValue(dgvInfoEdit.CurrentCell.EditedFormattedValue, dgvInfoEdit.CurrentCell.InheritedStyle, null, null);
                     int rowIndex = e.RowIndex;
                     int cellIndex = e.ColumnIndex;
                     decimal dMoney_WT;
@@ -1201,11 +1214,11 @@ namespace IMS.MD
                         // Index 14 is 结算数量扣减 in the Designer's column order, so settled quantity
                         // is net weight less the deduction. For example, 31.20 − 0.70 = 30.50.
                         // Writing 结算数量 from code does not raise CellValidated for that cell, so
-                        // the amounts are refreshed only when the quantity cell itself is left.
+                        // the quantity branch below recomputes the amounts.
                         dQTY = Convert.ToDecimal(dgvInfoEdit["净重", rowIndex].Value.ToString()) - Convert.ToDecimal(dgvInfoEdit["结算数量扣减", rowIndex].Value.ToString());
                         dgvInfoEdit["结算数量", rowIndex].Value = dQTY.ToString();
                     }
-                    if (cellIndex == 15)//结算数量//含税价格变动，不需要连带变动
+                    if (cellIndex == 15 || cellIndex == 14)//结算数量//含税价格变动，不需要连带变动
                     {
                         dQTY = Convert.ToDecimal(dgvInfoEdit["结算数量", rowIndex].Value.ToString());
                         dPrice_WT = Convert.ToDecimal(dgvInfoEdit["结算含税单价", rowIndex].Value.ToString());
@@ -1272,10 +1285,10 @@ namespace IMS.MD
                         #endregion
 
                         dgvInfoEdit["检质标志", e.RowIndex].Value = 1;
-                        // The amounts are not recalculated here; they follow only when the
-                        // quantity or price cell is next validated.
+                        // The amounts then follow the new quantity, as in the quantity branch.
                         dgvInfoEdit["结算数量", e.RowIndex].Value = dgvInfoEdit["净重", e.RowIndex].Value;//
                         dgvInfoEdit["结算数量扣减", e.RowIndex].Value = 0;
+                        dgvInfoEdit_CellValidated(sender, new DataGridViewCellEventArgs(15, rowIndex));
                     }
                     
                 }
