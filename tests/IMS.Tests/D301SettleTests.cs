@@ -158,7 +158,6 @@ namespace IMS.Tests
             Assert.Equal(200m, decimal.Parse(Text(frm, "txtSePrice_WT")));        // 12100 / 60.5
             Assert.Equal(10707.96m, decimal.Parse(Text(frm, "txtSeMoney_NT")));   // 12100 / 1.13
             Assert.Equal(91.98m, decimal.Parse(Text(frm, "txtVO_01S")));          // (90 x 30.5 + 94 x 30) / 60.5
-            Console.WriteLine("D301 totals: " + Text(frm, "txtSeMoney_WT") + " " + Text(frm, "txtSeQTY") + " " + Text(frm, "txtInNetWeight"));
         }
 
         [Fact]
@@ -556,7 +555,6 @@ namespace IMS.Tests
             PrePayAtContractPrice(frm, 0);
             Assert.Equal(new[] { "结算单编码重复，请重新设置！" }, Ui.Call(frm, "btnCreateNewSettle_Click"));
             Assert.Equal(0, Setup.Query("select * from tb_D_StockIn where SeID = 'A1TLJS202611-0001'").Rows.Count);
-            Setup.Exec("delete from tb_D_Settle where SeID = 'A1TLJS202611-0001'");
         }
 
         [Fact]
