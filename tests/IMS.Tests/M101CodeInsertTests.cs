@@ -335,6 +335,8 @@ namespace IMS.Tests
             Assert.Equal("1", Scalar("SecurityU8", "select count(1) from Inventory_Sub where cInvSubCode=@c", code));
             Assert.Equal("True", GoodsValue("IsUpdateU8", code));
             Assert.Contains("生成记录失败,请在U8系统手工添加记录", Ui.Call(frm, "btnInsertU8_Click"));
+            // The second push fails half way (its bas_part row goes in, Inventory_Sub is taken): nothing of it stays.
+            Assert.Equal("1", Scalar("SecurityU8", "select count(1) from bas_part where InvCode=@c", code));
 
             Setup.Exec("update tb_S_SysInfo set U8Ver='T6'");
             try
