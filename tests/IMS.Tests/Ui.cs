@@ -54,11 +54,11 @@ namespace IMS.Tests
             return list;
         }
 
-        /// <summary>Creates a screen, shows it and lets its Load run, with message boxes answered.</summary>
+        /// <summary>Creates a screen, shows it centred as Operation.OpenForm does and lets its Load run, with message boxes answered.</summary>
         public static T Open<T>(List<string> messages = null) where T : Form, new()
         {
             T frm = null;
-            List<string> m = Run(() => { frm = new T(); frm.Show(); Application.DoEvents(); });
+            List<string> m = Run(() => { frm = new T(); frm.StartPosition = FormStartPosition.CenterScreen; frm.Show(); Application.DoEvents(); });
             if (messages != null) messages.AddRange(m);
             return frm;
         }
