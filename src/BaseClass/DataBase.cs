@@ -115,8 +115,14 @@ namespace IMS.BaseClass
 
         public int RunProc(string strSql, SqlParameter[] prams)
         {
+            return ExecuteNonQuery(strSql, CommandType.Text, prams);
+        }
+
+        //返回受影响的行数（多条语句时为合计）
+        private int ExecuteNonQuery(string strSql, CommandType type, SqlParameter[] prams)
+        {
             using (SqlConnection conn = Open(strIMSSection))
-            using (SqlCommand cmd = CreateCommand(conn, strSql, CommandType.Text, prams))
+            using (SqlCommand cmd = CreateCommand(conn, strSql, type, prams))
             {
                 int iRows = cmd.ExecuteNonQuery();
                 cmd.Parameters.Clear();
@@ -165,13 +171,7 @@ namespace IMS.BaseClass
 
         public int RunProcName(string strProcName, SqlParameter[] prams)
         {
-            using (SqlConnection conn = Open(strIMSSection))
-            using (SqlCommand cmd = CreateCommand(conn, strProcName, CommandType.StoredProcedure, prams))
-            {
-                int iRows = cmd.ExecuteNonQuery();
-                cmd.Parameters.Clear();
-                return iRows;
-            }
+            return ExecuteNonQuery(strProcName, CommandType.StoredProcedure, prams);
         }
 
         /// <summary>
