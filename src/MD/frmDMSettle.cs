@@ -858,11 +858,12 @@ namespace IMS.MD
                 strWhere = strWhere + " and IsPrePay=1 ";//结算->预付状态
                 findDgvEditData(strWhere);//查询视图
                 // Style 121 yields yyyy-mm-dd, so the pickers narrow to the first and last
-                // delivery dates of the loaded rows; with no rows they show today, as the .NET
+                // delivery dates of the loaded rows, the end to the end of its day so that the next
+                // refresh keeps that day's deliveries; with no rows they show today, as the .NET
                 // Text setter does (Mono's parses only its display format).
                 DateTime d;
                 dtpStartDate.Value = DateTime.TryParse(db.RunProcExecScalarToStr("Select CONVERT(varchar(10),min(CDate),121) as [日期] from " + strEditTBName + strWhere), out d) ? d : DateTime.Now;
-                dtpEndDate.Value = DateTime.TryParse(db.RunProcExecScalarToStr("Select CONVERT(varchar(10),max(CDate),121) as [日期] from " + strEditTBName + strWhere), out d) ? d : DateTime.Now;
+                dtpEndDate.Value = DateTime.TryParse(db.RunProcExecScalarToStr("Select CONVERT(varchar(10),max(CDate),121) as [日期] from " + strEditTBName + strWhere), out d) ? d.AddDays(1).AddSeconds(-1) : DateTime.Now;
             }
             else
             {

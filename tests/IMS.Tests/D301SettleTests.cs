@@ -274,10 +274,13 @@ namespace IMS.Tests
             int[] ids = Seed();
             SeedSettlement(ids, "A1TLJS202611-0004");   // an earlier settlement of the month (its rows are re-settled below)
             Setup.Exec("update tb_D_StockIn set SeID = NULL, IsClose = 0 where GoID = '" + Goods + "'");
+            Setup.Exec("update tb_D_StockIn set CDate = '2026-11-20 10:30' where InID = " + ids[1]);   // the last day, after 00:00
             frmDMSettle frm = OpenAndFind();
             Ui.Call(frm, "toolAmend_Click");
             PrePayAtContractPrice(frm, 0);
             PrePayAtContractPrice(frm, 1);
+            Assert.Empty(Ui.Call(frm, "btnReflush_Click"));   // narrows the pickers; the create refreshes again
+            Assert.Equal(new DateTime(2026, 11, 20), frm.Find<DateTimePicker>("dtpEndDate").Value.Date);
             Assert.Equal(new[] { "保存成功！" }, Ui.Call(frm, "btnCreateNewSettle_Click"));
 
             const string code = "A1TLJS202611-0005";
@@ -289,7 +292,8 @@ namespace IMS.Tests
             Assert.Equal(10831.86m, Dec(head["SeMoney_NT"]));     // 12240 / 1.13
             Assert.Equal(200m, Dec(head["SePrice_WT"]));
             Assert.Equal(new DateTime(2026, 11, 5), Convert.ToDateTime(head["StartDate"]));
-            Assert.Equal(new DateTime(2026, 11, 20), Convert.ToDateTime(head["EndDate"]));
+            Assert.Equal(new DateTime(2026, 11, 20), Convert.ToDateTime(head["EndDate"]).Date);
+            Assert.True(Convert.ToDateTime(head["EndDate"]) >= new DateTime(2026, 11, 20, 10, 30, 0));
             Assert.Equal("D301HT01", head["CoID"]);
             Assert.Equal(Month, head["SeMonth"]);
             Assert.Equal("暂估入库", head["SeType"]);
