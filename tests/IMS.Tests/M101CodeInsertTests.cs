@@ -270,7 +270,21 @@ namespace IMS.Tests
             Assert.Equal("", frm.Find<ComboBox>("cmbSpecs02").Text);
             Assert.Equal("", frm.Find<TextBox>("txtPartDesc").Text);
             Assert.Equal("M1B", frm.Find<TextBox>("txtNo1").Text);
+            ComboBox part = frm.Find<ComboBox>("cmbPartName"), s1 = frm.Find<ComboBox>("cmbSpecs01");
+            Assert.Equal(-1, part.SelectedIndex);   // nothing stays picked or shown
+            Assert.Equal("", part.Text);
+            Assert.Equal(-1, s1.SelectedIndex);
+            Assert.Equal("", s1.Text);
             Assert.Contains("你的物资编码为空,请生成新编码后再重新提交！", Ui.Call(frm, "btnSubmit_Click"));
+
+            part.SelectedIndex = part.FindStringExact("测试垫圈");   // the next item of the same class
+            Assert.Equal("测试垫圈", part.Text);
+            Assert.Equal("规格", frm.Find<Label>("lab01").Text);
+            s1.SelectedIndex = s1.FindStringExact("Φ12");
+            frm.Find<ComboBox>("cmbSpecs02").Text = "下一件";
+            Assert.Empty(Ui.Call(frm, "btnNewCode_Click"));
+            Assert.Equal("Φ12 下一件", frm.Find<TextBox>("txtPartSpecs").Text);
+            Assert.Equal("测试垫圈 Φ12 下一件", frm.Find<TextBox>("txtPartDesc").Text);
             frm.Close();
         }
 
