@@ -13,6 +13,8 @@ namespace IMS
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error no handler catches shows the platform's dialog, as on .NET (Mono would end the program): Abort ends it.
+            Application.ThreadException += (s, e) => { if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Environment.Exit(0); };
             frmLogin frmL = new frmLogin();
             if (frmL.ShowDialog() == DialogResult.OK)
             {
