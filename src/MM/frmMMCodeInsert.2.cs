@@ -913,6 +913,8 @@ namespace IMS.MM
             txtGoID.Text = "";
             txtPartDesc.Text = "";
             cmbPartName.Text = "";
+            // Mono keeps a combo's selected item when its Text is set to "", so the selection goes too (before the specs' Text: the part name's change resets the spec boxes).
+            cmbPartName.SelectedIndex = cmbSpecs01.SelectedIndex = cmbSpecs02.SelectedIndex = cmbSpecs03.SelectedIndex = cmbSpecs04.SelectedIndex = cmbSpecs05.SelectedIndex = cmbSpecs06.SelectedIndex = cmbSpecs07.SelectedIndex = cmbSpecs08.SelectedIndex = cmbSpecs09.SelectedIndex = cmbSpecs10.SelectedIndex = -1;
             txtPartSpecs.Text = "";
             cmbSpecs01.Text = "";
             cmbSpecs02.Text = "";
@@ -924,8 +926,6 @@ namespace IMS.MM
             cmbSpecs08.Text = "";
             cmbSpecs09.Text = "";
             cmbSpecs10.Text = "";
-            // Mono keeps a combo's selected item when its Text is set to "", so the selection goes too.
-            cmbPartName.SelectedIndex = cmbSpecs01.SelectedIndex = cmbSpecs02.SelectedIndex = cmbSpecs03.SelectedIndex = cmbSpecs04.SelectedIndex = cmbSpecs05.SelectedIndex = cmbSpecs06.SelectedIndex = cmbSpecs07.SelectedIndex = cmbSpecs08.SelectedIndex = cmbSpecs09.SelectedIndex = cmbSpecs10.SelectedIndex = -1;
             txtNo2.Text = "";
             txtNo3.Text = "";
             txtNo4.Text = "";

@@ -263,6 +263,7 @@ namespace IMS.Tests
 
             frm.Find<TextBox>("txtReqID").Text = "999";
             frm.Find<TextBox>("txtPIC1").Text = "old.png";
+            frm.Find<ComboBox>("cmbSpecs01").SelectedIndex = 1;   // Φ12 picked, then cleared
             Ui.Call(frm, "btnClear_Click");
             Assert.Equal("", frm.Find<TextBox>("txtGoID").Text);
             Assert.Equal("", frm.Find<TextBox>("txtReqID").Text);   // a later save marks no old request
