@@ -240,14 +240,19 @@ namespace IMS.Tests
         public void RefreshSavesAndReloadsThePrePaidRowsSaveAndCancel()
         {
             int[] ids = Seed();
+            Setup.Exec("update tb_D_StockIn set CDate = '2026-11-30 10:30' where InID = " + ids[1]);   // the month's last day, after 00:00
             frmDMSettle frm = OpenAndFind();
+            frm.Find<DateTimePicker>("dtpEndDate").Value = new DateTime(2026, 12, 1);   // 查询 passes dates only
+            Assert.Empty(Ui.Call(frm, "btnFind_Click"));
+            frm.Find<TextBox>("txtSeMonth").Text = "";
+            frm.Find<TextBox>("txtSeMonth").Text = Month;   // the month's pickers again, for 刷新
             DataGridView grid = Grid(frm);
             Ui.Call(frm, "toolAmend_Click");
             PrePayAtContractPrice(frm, 1);
             Assert.Empty(Ui.Call(frm, "btnReflush_Click"));
             Assert.Equal(1, grid.RowCount);
             Assert.Equal(ids[1], grid["入库序号", 0].Value);
-            Assert.Equal(new DateTime(2026, 11, 20), frm.Find<DateTimePicker>("dtpStartDate").Value.Date);
+            Assert.Equal(new DateTime(2026, 11, 30), frm.Find<DateTimePicker>("dtpStartDate").Value.Date);
             DataRow row = StockIn(ids[1]);
             Assert.True((bool)row["IsPrePay"]);
             Assert.Equal(6000m, Dec(row["SeMoney_WT"]));
