@@ -705,7 +705,7 @@ namespace IMS.BaseClass
                 string strFormPath = "";
                 string ScrPath;
                 string strFileName = "";
-                string strScPath;
+                string strScPath = "";
                 string strScpFileName;
 
                 // The server path is reread from settings on every call, so a changed setting
@@ -725,24 +725,12 @@ namespace IMS.BaseClass
                     if (System.Windows.Forms.MessageBox.Show("本文件已上传过，重新上传后会替换原文件,如需上传新文件，请将当前文件路径清空后再上传,确定要替换旧文件吗？", "软件提示",
                         System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) == DialogResult.Yes)
                     {
-                        // The old file is moved into DelDOC before the new file is chosen.
+                        // The old file is moved into DelDOC after the new file is chosen and
+                        // checked, just before it is copied.
                         // File.Move throws if a file with that name is already in DelDOC.
                         strScPath = GetPathInFolder(ProClass.FileServerPath + strSubFolderName, txtDoc.Text);
                         strDelP = ProClass.FileServerPath + "DelDOC\\";
                         strScPathBak = GetPathInFolder(strDelP, txtDoc.Text);
-
-
-                        if (!Directory.Exists(strDelP))
-                        {
-                            Directory.CreateDirectory(strDelP);
-                        }
-
-                        if (File.Exists(strScPath))
-                        {
-                            File.Move(strScPath, strScPathBak);
-                        }
-                        else { System.Windows.Forms.MessageBox.Show("原文件可能不存在,将直接上传新文件！", "软件提示！"); }
-
                     }
                     else { return; }
                 }
@@ -799,6 +787,19 @@ namespace IMS.BaseClass
                 }
                 else
                 {
+                    if (!string.IsNullOrEmpty(strScPathBak))
+                    {
+                        if (!Directory.Exists(strDelP))
+                        {
+                            Directory.CreateDirectory(strDelP);
+                        }
+
+                        if (File.Exists(strScPath))
+                        {
+                            File.Move(strScPath, strScPathBak);
+                        }
+                        else { System.Windows.Forms.MessageBox.Show("原文件可能不存在,将直接上传新文件！", "软件提示！"); }
+                    }
                     File.Copy(strFormPath, ScrPath, true);
                     // The text box is only updated after the copy succeeds.
                     txtDoc.Text = strScpFileName;
@@ -1141,18 +1142,18 @@ namespace IMS.BaseClass
             return obj;
         }
 
-        //错误代码，未知原因，暂不能大批量添加添加listbox数据
         //将数据集指定字段名称列集，转换为object[],可用做图表的Series列
         public object[] ConvertDStoListBox(DataSet ds, ListBox myListBox)
         {
-            object[] obj = new object[ds.Tables[0].Columns.Count];
+            object[] obj = new object[ds.Tables[0].Rows.Count];
             Int16 k = 0;
 
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 obj[k] = dr[1].ToString();
                 myListBox.Items.Add("abc");
-                myListBox.DataBindings.Add("Text", ds, "C_P1");
+                if (k == 0)
+                    myListBox.DataBindings.Add("Text", ds, "C_P1");
            
                 k++;
             }

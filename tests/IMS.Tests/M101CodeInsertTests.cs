@@ -413,6 +413,9 @@ namespace IMS.Tests
             Assert.EndsWith("_m101pic.png", stored);
             string file = Path.Combine(Setup.Query("select ItemValue from tb_S_Setting where Item='FileServerPath'").Rows[0][0].ToString(), "MZPIC", stored);
             Assert.True(File.Exists(file), file);
+            // Agreeing to replace it, then cancelling the file dialog, leaves the stored file in place.
+            Assert.Contains("上传文件出错，请联系管理员检查网络及文档授权是否正确!", Ui.Call(frm, "btnAddPIC1_Click"));
+            Assert.True(File.Exists(file), file);
 
             Ui.Call(frm, "btnViewPIC1_Click");
             Assert.Equal(file, frm.Find<PictureBox>("pictureBox1").ImageLocation.Replace('\\', '/'));
