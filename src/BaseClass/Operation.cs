@@ -182,7 +182,7 @@ namespace IMS.BaseClass
                                     db.MakeInParam("@ORG",SqlDbType.NVarChar,50,ORG)
                                    };
 
-            return db.RunProc("insert into tb_User (Username, UserPwd, UserGroup, CnName, Memo,ORG) values(@Username, @Password, @UserGroup, @CnName, @Memo,@ORG)", param);
+            return db.RunProc("insert into tb_S_User (Username, UserPwd, UserGroup, CnName, Memo,ORG) values(@Username, @Password, @UserGroup, @CnName, @Memo,@ORG)", param);
         }
         /// <summary>
         /// 修改系统用户
@@ -449,7 +449,7 @@ namespace IMS.BaseClass
             foreach (byte i in byteAsc)
             {
 
-                if (i == 190 || i == 110)
+                if (i != 190 && i != 110)
                 {
                     if (i < 48 || i > 57)
                         return false;
@@ -1431,8 +1431,8 @@ namespace IMS.BaseClass
         {
             if (string.IsNullOrEmpty(strID) || toolStrip1.Tag.ToString() == "ADD")
             {
-                int rowIndex = dgvInfo.CurrentRow.Index;
-                dt.Rows[rowIndex].Delete();
+                DataRowView drv = dgvInfo.CurrentRow.DataBoundItem as DataRowView;
+                if (drv != null) drv.Delete();
                 MessageBox.Show("记录已从编辑区清除，但只能保存后才能真正删除！", "软件提示");               
                 dgvInfo.DataSource = dt;
                 return;
@@ -1928,8 +1928,8 @@ namespace IMS.BaseClass
                     return;
                 }
 
-                string iFormName = strFormName.Substring(strFormName.Length - 4, 3).ToLower();
-                if (iFormName == "xls")
+                string iFormName = strFormName.Substring(strFormName.Length - 3, 3).ToLower();
+                if (iFormName == "xls" || strFormName.ToLower().EndsWith(".xlsx"))
                 {
                     Process.Start(strFormName);
                 }
@@ -1977,7 +1977,7 @@ namespace IMS.BaseClass
             for (int i = 0; i < intRowCount; i++)
             {
                 // 若指定列的值与所传递的值相等，则执行相应操作，否则继续比较
-                if (strSearchTxt == DgvInfo.Rows[i].Cells[strColumnName].Value.ToString())
+                if (strSearchTxt == Convert.ToString(DgvInfo.Rows[i].Cells[strColumnName].Value))
                 {
                     // 指定当前的被作用的单元格是指定的列，指定的行的那个单元格
                     DgvInfo.CurrentCell = DgvInfo[strColumnName, i];
