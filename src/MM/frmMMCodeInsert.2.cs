@@ -40,8 +40,8 @@ namespace IMS.MM
         {
             oper.SetControlsInitStatus(toolStrip1, groupBox3, this, strUserGroupName);
 
-            // Must run before the filter replay at the end of Load, because txtOK_Click reads
-            // cbxCondition.Items[SelectedIndex] and needs the list filled and index 0 selected.
+            // Must run before the filter replay at the end of Load: txtOK_Click reads
+            // cbxCondition.Text, which the replay sets and selecting index 0 here would overwrite.
             BindToolStripComboBox();
             toolStrip1.Tag = "";
 
@@ -128,7 +128,7 @@ namespace IMS.MM
             string strWhere = string.Empty;
             string strFilterName = string.Empty;
             string strFilterCondition = string.Empty;
-            strFilterCondition = cbxCondition.Items[cbxCondition.SelectedIndex].ToString();
+            strFilterCondition = cbxCondition.Text;
             // The keyword is quote-escaped but not wildcard-escaped, so % or _ typed here still
             // act as LIKE wildcards in the name and class searches.
             string strKeyWord = txtKeyWord.Text.Trim().Replace("'", "''");
