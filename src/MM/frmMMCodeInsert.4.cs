@@ -182,8 +182,8 @@ namespace IMS.MM
                 }
                 sqlCheck = "select Specs2No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' ORDER BY GoID DESC";
                 sqlCheckNew = "select Specs2No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' ORDER BY GoID DESC";
-                sqlMaxNo = "select Specs2No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs2='" + specs02 + "' ORDER BY Specs2 DESC";
-                sqlMaxNoNew = "select Specs2No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs2 DESC";
+                sqlMaxNo = "select Specs2No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs2='" + specs02 + "' ORDER BY Specs2No DESC";
+                sqlMaxNoNew = "select Specs2No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs2No DESC";
                 specs2No = operMM.GetFinalNo(myPartNoRules, 4, selectedCode, sqlCheck, sqlCheckNew, sqlMaxNo, sqlMaxNoNew);
                 this.txtNo4.Text = specs2No;
                 if ((this.cmbSpecs03.DropDownStyle == ComboBoxStyle.DropDownList) && (this.cmbSpecs03.Items.Count > 0))
@@ -196,8 +196,8 @@ namespace IMS.MM
                 }
                 sqlCheck = "select Specs3No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' ORDER BY GoID DESC";
                 sqlCheckNew = "select Specs3No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "'  ORDER BY GoID DESC";
-                sqlMaxNo = "select Specs3No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs3='" + specs03 + "' ORDER BY Specs3 DESC";
-                sqlMaxNoNew = "select Specs3No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs3 DESC";
+                sqlMaxNo = "select Specs3No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs3='" + specs03 + "' ORDER BY Specs3No DESC";
+                sqlMaxNoNew = "select Specs3No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs3No DESC";
                 specs3No = operMM.GetFinalNo(myPartNoRules, 5, selectedCode, sqlCheck, sqlCheckNew, sqlMaxNo, sqlMaxNoNew);
                 this.txtNo5.Text = specs3No;
                 if ((this.cmbSpecs04.DropDownStyle == ComboBoxStyle.DropDownList) && (this.cmbSpecs04.Items.Count > 0))
@@ -210,8 +210,8 @@ namespace IMS.MM
                 }
                 sqlCheck = "select Specs4No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "' ORDER BY GoID DESC";
                 sqlCheckNew = "select Specs4No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "'  ORDER BY GoID DESC";
-                sqlMaxNo = "select Specs4No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs4='" + specs04 + "' ORDER BY Specs4 DESC";
-                sqlMaxNoNew = "select Specs4No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs4 DESC";
+                sqlMaxNo = "select Specs4No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs4='" + specs04 + "' ORDER BY Specs4No DESC";
+                sqlMaxNoNew = "select Specs4No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs4No DESC";
                 specs4No = operMM.GetFinalNo(myPartNoRules, 6, selectedCode, sqlCheck, sqlCheckNew, sqlMaxNo, sqlMaxNoNew);
                 this.txtNo6.Text = specs4No;
                 if ((this.cmbSpecs05.DropDownStyle == ComboBoxStyle.DropDownList) && (this.cmbSpecs05.Items.Count > 0))
@@ -224,8 +224,8 @@ namespace IMS.MM
                 }
                 sqlCheck = "select Specs5No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "' and Specs5='" + specs05 + "' ORDER BY GoID DESC";
                 sqlCheckNew = "select Specs5No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "'  ORDER BY GoID DESC";
-                sqlMaxNo = "select Specs5No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs5='" + specs05 + "' ORDER BY Specs5 DESC";
-                sqlMaxNoNew = "select Specs5No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs5 DESC";
+                sqlMaxNo = "select Specs5No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs5='" + specs05 + "' ORDER BY Specs5No DESC";
+                sqlMaxNoNew = "select Specs5No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs5No DESC";
                 specs5No = operMM.GetFinalNo(myPartNoRules, 7, selectedCode, sqlCheck, sqlCheckNew, sqlMaxNo, sqlMaxNoNew);
                 this.txtNo7.Text = specs5No;
                 if ((this.cmbSpecs06.DropDownStyle == ComboBoxStyle.DropDownList) && (this.cmbSpecs06.Items.Count > 0))
@@ -238,8 +238,8 @@ namespace IMS.MM
                 }
                 sqlCheck = "select Specs6No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "' and Specs5='" + specs05 + "' and Specs6='" + specs06 + "' ORDER BY GoID DESC";
                 sqlCheckNew = "select Specs6No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "' and Specs5='" + specs05 + "' ORDER BY GoID DESC";
-                sqlMaxNo = "select Specs6No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs6='" + specs06 + "' ORDER BY Specs6 DESC";
-                sqlMaxNoNew = "select Specs6No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs6 DESC";
+                sqlMaxNo = "select Specs6No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs6='" + specs06 + "' ORDER BY Specs6No DESC";
+                sqlMaxNoNew = "select Specs6No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs6No DESC";
                 specs6No = operMM.GetFinalNo(myPartNoRules, 8, selectedCode, sqlCheck, sqlCheckNew, sqlMaxNo, sqlMaxNoNew);
                 this.txtNo8.Text = specs6No;
                 if ((this.cmbSpecs07.DropDownStyle == ComboBoxStyle.DropDownList) && (this.cmbSpecs07.Items.Count > 0))
@@ -252,8 +252,8 @@ namespace IMS.MM
                 }
                 sqlCheck = "select Specs7No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "' and Specs5='" + specs05 + "' and Specs6='" + specs06 + "' and Specs7='" + specs07 + "' ORDER BY GoID DESC";
                 sqlCheckNew = "select Specs7No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs1='" + specs01 + "' and Specs2='" + specs02 + "' and Specs3='" + specs03 + "' and Specs4='" + specs04 + "' and Specs5='" + specs05 + "' and Specs6='" + specs06 + "' ORDER BY GoID DESC";
-                sqlMaxNo = "select Specs7No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs7='" + specs07 + "' ORDER BY Specs7 DESC";
-                sqlMaxNoNew = "select Specs7No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs7 DESC";
+                sqlMaxNo = "select Specs7No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' and Specs7='" + specs07 + "' ORDER BY Specs7No DESC";
+                sqlMaxNoNew = "select Specs7No from tb_M_Goods where SubClassCode='" + partSubClassCode + "' and PartName='" + partNameSql + "' ORDER BY Specs7No DESC";
                 specs7No = operMM.GetFinalNo(myPartNoRules, 9, selectedCode, sqlCheck, sqlCheckNew, sqlMaxNo, sqlMaxNoNew);
                 this.txtNo9.Text = specs7No;
                 if ((this.cmbSpecs08.DropDownStyle == ComboBoxStyle.DropDownList) && (this.cmbSpecs08.Items.Count > 0))

@@ -231,6 +231,20 @@ namespace IMS.Tests
             Assert.Equal("10M1A00400701", frm.Find<TextBox>("txtGoID").Text);
             Assert.Equal("此编码重码!", err.GetError(frm.Find<TextBox>("txtGoID")));
 
+            // 长度 numbered by value over the whole part (FieldSeqType 1): a new value takes the highest number + 1, not that of the last value in text order
+            InsertGoods("10M1A00400702", "M1A", "测试螺钉", "004", "M6", "007", "100", "02");
+            Setup.Exec("update tb_M_CodeRule set FieldSeqType=1 where FieldName=N'规格02'");
+            try
+            {
+                Fill(frm, "M1A", "M8", "30");
+                Ui.Call(frm, "btnNewCode_Click");
+                Assert.Equal("10M1A00400803", frm.Find<TextBox>("txtGoID").Text);
+            }
+            finally
+            {
+                Setup.Exec("update tb_M_CodeRule set FieldSeqType=0 where FieldName=N'规格02'");
+            }
+
             frm.Find<ComboBox>("cmbSpecs02").Text = "";
             Assert.Contains("选择的物资规格字段不能为空！请选择后再提交申请！字段名为【长度】", Ui.Call(frm, "btnNewCode_Click"));
             Assert.Equal("", frm.Find<TextBox>("txtGoID").Text);
