@@ -437,11 +437,11 @@ namespace IMS.MM
         /// <param name="e"></param>
         private void btnSubmit_Click(object sender, EventArgs e)
         {
-            // Subclass and warehouse values are read with SelectedValue below, so an empty
+            // Subclass, unit and warehouse values are read with SelectedValue below, so an empty
             // selection is rejected here.
-            if (cmbSubClassName.SelectedIndex == -1 || cmbSTCode.SelectedIndex == -1)
+            if (cmbSubClassName.SelectedIndex == -1 || cmbSTCode.SelectedIndex == -1 || cmbUnit.SelectedIndex == -1)
             {
-                MessageBox.Show("你的物资子类或者默认仓库未选择,请修改后重新提交！");
+                MessageBox.Show("你的物资子类、计量单位或者默认仓库未选择,请修改后重新提交！");
                 return;
             }
 
