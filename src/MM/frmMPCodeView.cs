@@ -1932,15 +1932,22 @@ namespace IMS.MM
 
         /// <summary>
         /// Refresh reruns only the goods and U8 lookups; code-rule colours and combo lists stay as
-        /// Load left them. No try block wraps these calls here.
+        /// Load left them. Errors from these calls are reported in a message box, as in Load.
         /// </summary>
         private void btnFresh_Click(object sender, System.EventArgs e)
         {
-            //显示物资信息
-            DispGoodsInfo();
+            try
+            {
+                //显示物资信息
+                DispGoodsInfo();
 
-            //显示U8信息
-            DispU8Info();
+                //显示U8信息
+                DispU8Info();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("软件出错，错误信息为" + ex.Message, "软件提示");
+            }
 
         }
 
