@@ -1068,6 +1068,10 @@ namespace IMS.MP
                     strWhere = string.Empty,
                     strCondition = string.Empty;
 
+            if (cbxCondition.SelectedIndex < 0)
+            {
+                return;
+            }
             strCondition = cbxCondition.Items[cbxCondition.SelectedIndex].ToString();
             //根据选择条件进行查询
             switch (strCondition)
