@@ -74,8 +74,10 @@ namespace IMS.MS
             }
             this.txtSPCSetDBUser.Text = myini.GetIniString(strSMSection, "txtSetDBUser", "sa", 100);
             // The stored text is shown as is. After Enter has been pressed it is already the
-            // encrypted form, and it is not decrypted here.
+            // encrypted form, and it is not decrypted here. It counts as unedited, so Enter does not
+            // encrypt it again.
             this.txtSPCSetDBPwd.Text = myini.GetIniString(strSMSection, "txtSetDBPwd", "sa", 100);
+            this.txtSPCSetDBPwd.Modified = false;
 
             //--U8
             this.txtU8SetDBServer.Text = myini.GetIniString(strU8Section, "txtSetDBServer", "misserver.example", 100);
@@ -87,6 +89,7 @@ namespace IMS.MS
             }
             this.txtU8SetDBUser.Text = myini.GetIniString(strU8Section, "txtSetDBUser", "sa", 100);
             this.txtU8SetDBPwd.Text = myini.GetIniString(strU8Section, "txtSetDBPwd", "sa", 100);
+            this.txtU8SetDBPwd.Modified = false;
 
             //--EAM
             this.txtEAMSetDBServer.Text = myini.GetIniString(strEAMSection, "txtSetDBServer", "misserver.example", 100);
@@ -98,6 +101,7 @@ namespace IMS.MS
             }
             this.txtEAMSetDBUser.Text = myini.GetIniString(strEAMSection, "txtSetDBUser", "sa", 100);
             this.txtEAMSetDBPwd.Text = myini.GetIniString(strEAMSection, "txtSetDBPwd", "sa", 100);
+            this.txtEAMSetDBPwd.Modified = false;
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -173,9 +177,13 @@ namespace IMS.MS
         {
             if (e.KeyData == Keys.Enter) //回车键
             {
-                // Each Enter encrypts the current text again, so pressing it twice stores the
-                // encryption of already encrypted text.
-                this.txtSPCSetDBPwd.Text = ed.Encrypt(this.txtSPCSetDBPwd.Text);
+                // Enter encrypts the text only if the user edited it since it was last set, so
+                // text that is already encrypted is not encrypted again.
+                if (this.txtSPCSetDBPwd.Modified)
+                {
+                    this.txtSPCSetDBPwd.Text = ed.Encrypt(this.txtSPCSetDBPwd.Text);
+                    this.txtSPCSetDBPwd.Modified = false;
+                }
             }
         }
 
@@ -183,7 +191,11 @@ namespace IMS.MS
         {
             if (e.KeyData == Keys.Enter) //回车键
             {
-                this.txtU8SetDBPwd.Text = ed.Encrypt(this.txtU8SetDBPwd.Text);
+                if (this.txtU8SetDBPwd.Modified)
+                {
+                    this.txtU8SetDBPwd.Text = ed.Encrypt(this.txtU8SetDBPwd.Text);
+                    this.txtU8SetDBPwd.Modified = false;
+                }
             }
         }
 
@@ -191,7 +203,11 @@ namespace IMS.MS
         {
             if (e.KeyData == Keys.Enter) //回车键
             {
-                this.txtEAMSetDBPwd.Text = ed.Encrypt(this.txtEAMSetDBPwd.Text);
+                if (this.txtEAMSetDBPwd.Modified)
+                {
+                    this.txtEAMSetDBPwd.Text = ed.Encrypt(this.txtEAMSetDBPwd.Text);
+                    this.txtEAMSetDBPwd.Modified = false;
+                }
             }
         }
 

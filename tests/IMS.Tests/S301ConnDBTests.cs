@@ -23,8 +23,10 @@ namespace IMS.Tests
                 Assert.Equal("127.0.0.1,14330", frm.Find<TextBox>("txtSPCSetDBServer").Text);
                 frm.Find<TextBox>("txtSPCSetDBUser").Text = "tester";
                 frm.Find<TextBox>("txtSPCSetDBPwd").Text = "pw";
+                frm.Find<TextBox>("txtSPCSetDBPwd").Modified = true; // as typing sets it
                 Ui.Call(frm, "txtSPCSetDBPassword_KeyUp", new KeyEventArgs(Keys.Enter));
                 Assert.NotEqual("pw", frm.Find<TextBox>("txtSPCSetDBPwd").Text);
+                Ui.Call(frm, "txtSPCSetDBPassword_KeyUp", new KeyEventArgs(Keys.Enter)); // a second Enter keeps it
 
                 Assert.Contains("自动配置成功！", Ui.Call(frm, "btnSave_Click"));
                 frm.Close();
