@@ -75,12 +75,19 @@ namespace IMS.MS
             string formid = this.Tag.ToString();
             ds = oper.GetDataSetGroupRight(strUserGroupName, formid);
             // Rights are applied only when exactly one row comes back. With zero or several rows,
-            // add, amend and delete keep whatever state they already had.
+            // add, amend and delete keep whatever state they already had, except that the admins
+            // group always gets all three.
             if (ds.Tables[0].Rows.Count == 1)
             {
                 this.toolAdd.Enabled = Convert.ToBoolean(ds.Tables[0].Rows[0]["GRAdd"]);
                 this.toolAmend.Enabled =Convert.ToBoolean(ds.Tables[0].Rows[0]["GRAmend"]);
                 this.toolDelete.Enabled = Convert.ToBoolean(ds.Tables[0].Rows[0]["GRDel"]);
+            }
+            if (strUserGroupName == "admins")
+            {
+                this.toolAdd.Enabled = true;
+                this.toolAmend.Enabled = true;
+                this.toolDelete.Enabled = true;
             }
         }
 
@@ -450,8 +457,19 @@ namespace IMS.MS
 
         private void cbxUserGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (toolSave.Enabled && MessageBox.Show("当前窗体数据尚未保存，切换用户组前是否需要保存？", "软件提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                toolSave_Click(sender, e);
+            }
             BindDgvView(" where UserGroup='" + cbxUserGroup.Text.Replace("'", "''") + "'");
             BindDgvEdit(" where UserGroup='" + cbxUserGroup.Text.Replace("'", "''") + "'");
+            if (toolSave.Enabled)
+            {
+                SetControlsInitStatus();
+                this.toolStrip1.Tag = "";
+                dgvInfoEdit.ReadOnly = true;
+                dgvInfoEdit.AllowUserToAddRows = false;
+            }
         }
 
         #region 用户组权限基础功能方法

@@ -122,6 +122,14 @@ namespace IMS.Tests
             Assert.True(Rights.ReadOnly);
             Assert.False(SaveEnabled);
             Assert.Equal(logs + 1, Logs("用户批量修改操作%"));
+
+            // Switching the group while amending asks to save; No ends the edit with nothing saved.
+            Ui.Call(frm, "toolAmend_Click");
+            Rights.Rows[0].Cells["审核"].Value = true;
+            Assert.Equal(new[] { "当前窗体数据尚未保存，切换用户组前是否需要保存？" }, Ui.Run(() => Group.SelectedItem = "admins", DialogResult.No));
+            Assert.False(SaveEnabled);
+            Assert.True(Rights.ReadOnly);
+            Assert.StartsWith("M:111101 ", Stored());
         }
 
         [Fact]
