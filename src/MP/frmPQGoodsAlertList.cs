@@ -141,7 +141,7 @@ namespace IMS.MP
             // becomes O''Ring.
             string strGoID = Convert.ToString(cmbGoID.SelectedValue).Replace("'", "''");
             //处理查询条件
-            strCondition = cbxCondition.Items[cbxCondition.SelectedIndex].ToString();
+            strCondition = cbxCondition.Text;
             // Cases must match the item texts added in BindToolStripComboBox exactly. Any other
             // text falls to default, and the grid is not reloaded.
             switch (strCondition)
