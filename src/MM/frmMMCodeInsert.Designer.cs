@@ -3,7 +3,7 @@ namespace IMS.MM
     partial class frmMMCodeInsert
     {
         // components, the control fields and Dispose are declared in frmMMCodeInsert.cs; this part holds
-        // only the designer's InitializeComponent, which the constructor (frmMMCodeInsert.2.cs) calls.
+        // only the designer's InitializeComponent, which the constructor (frmMMCodeInsert.Entry.cs) calls.
 
         #region Windows 窗体设计器生成的代码
 
