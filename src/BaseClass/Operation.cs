@@ -1928,8 +1928,8 @@ namespace IMS.BaseClass
                     return;
                 }
 
-                string iFormName = strFormName.Substring(strFormName.Length - 3, 3).ToLower();
-                if (iFormName == "xls" || strFormName.ToLower().EndsWith(".xlsx"))
+                string strFileExtension = strFormName.Substring(strFormName.Length - 3, 3).ToLower();
+                if (strFileExtension == "xls" || strFormName.ToLower().EndsWith(".xlsx"))
                 {
                     Process.Start(strFormName);
                 }
