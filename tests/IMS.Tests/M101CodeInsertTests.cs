@@ -85,7 +85,6 @@ namespace IMS.Tests
             return new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
         }
 
-        // M101.1
         [Fact]
         public void OpensWithRightsListsAndRequestCountAndSearchesByCondition()
         {
@@ -151,7 +150,6 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.2
         [Fact]
         public void ClassTreeShowsPicksAndHides()
         {
@@ -210,7 +208,6 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.3
         [Fact]
         public void GenerateBuildsTheCodeFromTheRulesAndFlagsAnExistingCode()
         {
@@ -259,7 +256,6 @@ namespace IMS.Tests
                 Assert.Equal(bits, operMM.GetiToStrNo(7, bits.ToString()).Length);
         }
 
-        // M101.4
         [Fact]
         public void SaveStoresTheCodeShowsItAndClearEmptiesTheEntry()
         {
@@ -303,7 +299,6 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.5
         [Fact]
         public void RequestListLoadAndDeleteACodeRequest()
         {
@@ -349,7 +344,7 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.6 (U8): tb_S_SysInfo.U8Ver picks the statements
+        // U8: tb_S_SysInfo.U8Ver picks the statements
         [Fact]
         public void PushToU8WritesTheItemForTheU8Version()
         {
@@ -380,7 +375,7 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.6 (EAM, through the Oracle stand-in)
+        // EAM, through the Oracle stand-in
         [Fact]
         public void PushToEamWritesThePartAndRefusesItTwice()
         {
@@ -396,7 +391,6 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.7
         [Fact]
         public void NoticeMailsTheReviewer()
         {
@@ -407,7 +401,6 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.8
         [Fact]
         public void PicturesUploadViewAndRemove()
         {
@@ -449,7 +442,6 @@ namespace IMS.Tests
             }
         }
 
-        // M101.9
         [Fact]
         public void MaintainOpensClassMaintenance()
         {
@@ -460,7 +452,6 @@ namespace IMS.Tests
             frm.Close();
         }
 
-        // M101.10
         [Fact]
         public void DoubleClickOnAGoodsRowOpensItsRecord()
         {
