@@ -44,15 +44,9 @@ namespace IMS.MS
 
         private void frmSPGroupRight_Load(object sender, EventArgs e)
         {
+            // SetControlsInitStatus also gives the admins group add, amend and delete whatever its
+            // own rights row says.
             SetControlsInitStatus();
-            // This runs after SetControlsInitStatus, so the admins group gets add, amend and
-            // delete whatever its own rights row says.
-            if (strUserGroupName == "admins") 
-            {
-                toolAdd.Enabled=true;
-                toolAmend.Enabled = true;
-                toolDelete.Enabled = true; ;
-            }
             // Setting SelectedIndex to 0 raises SelectedIndexChanged, which binds both grids for
             // the first group. With no rows in tb_S_UserGroup, SelectedIndex 0 throws.
             BindToolStripComboBox();
