@@ -173,17 +173,22 @@ namespace IMS.MS
             this.Close();
         }
 
+        // Enter encrypts the text only if the user edited it since it was last set, so text that
+        // is already encrypted is not encrypted again.
+        private void EncryptEditedPassword(TextBox txtPwd)
+        {
+            if (txtPwd.Modified)
+            {
+                txtPwd.Text = ed.Encrypt(txtPwd.Text);
+                txtPwd.Modified = false;
+            }
+        }
+
         private void txtSPCSetDBPassword_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.Enter) //回车键
             {
-                // Enter encrypts the text only if the user edited it since it was last set, so
-                // text that is already encrypted is not encrypted again.
-                if (this.txtSPCSetDBPwd.Modified)
-                {
-                    this.txtSPCSetDBPwd.Text = ed.Encrypt(this.txtSPCSetDBPwd.Text);
-                    this.txtSPCSetDBPwd.Modified = false;
-                }
+                EncryptEditedPassword(this.txtSPCSetDBPwd);
             }
         }
 
@@ -191,11 +196,7 @@ namespace IMS.MS
         {
             if (e.KeyData == Keys.Enter) //回车键
             {
-                if (this.txtU8SetDBPwd.Modified)
-                {
-                    this.txtU8SetDBPwd.Text = ed.Encrypt(this.txtU8SetDBPwd.Text);
-                    this.txtU8SetDBPwd.Modified = false;
-                }
+                EncryptEditedPassword(this.txtU8SetDBPwd);
             }
         }
 
@@ -203,11 +204,7 @@ namespace IMS.MS
         {
             if (e.KeyData == Keys.Enter) //回车键
             {
-                if (this.txtEAMSetDBPwd.Modified)
-                {
-                    this.txtEAMSetDBPwd.Text = ed.Encrypt(this.txtEAMSetDBPwd.Text);
-                    this.txtEAMSetDBPwd.Modified = false;
-                }
+                EncryptEditedPassword(this.txtEAMSetDBPwd);
             }
         }
 
