@@ -1928,8 +1928,8 @@ namespace IMS.BaseClass
                     return;
                 }
 
-                string strFileExtension = strFormName.Substring(strFormName.Length - 3, 3).ToLower();
-                if (strFileExtension == "xls" || strFormName.ToLower().EndsWith(".xlsx"))
+                string strFileExtension = Path.GetExtension(strFormName).ToLower();
+                if (strFileExtension == ".xls" || strFileExtension == ".xlsx")
                 {
                     Process.Start(strFormName);
                 }
