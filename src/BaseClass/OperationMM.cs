@@ -225,7 +225,7 @@ namespace IMS.BaseClass
 
             dgvName.DataSource = P_dsPart.DefaultView;
          
-            DataTable dtTemp = GetDataGridViewList(strTableName).Tables[strTableName];
+            DataTable dtTemp = GetDataGridViewList(strTableName).Tables["tb_M_DgvList"];
 
             for (int i = 0; i < dtTemp.Rows.Count; i++)
             {
